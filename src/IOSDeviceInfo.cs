@@ -1,0 +1,4 @@
+public class IOSDeviceInfo
+{
+    public string idfa, deviceName, mac, osv, appversion;
+}
