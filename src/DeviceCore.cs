@@ -21,7 +21,7 @@ public class DeviceCore
         // Values are read only once here, so later changes are not picked up by this instance.
         iOSDeviceInfo = new IOSDeviceInfo();
         iOSDeviceInfo.idfa = MySentManager.getIdfa();
-        iOSDeviceInfo.deviceName = MySentManager.getDiviceName();
+        iOSDeviceInfo.deviceName = MySentManager.getDeviceName();
         iOSDeviceInfo.mac = MySentManager.getMac();
         iOSDeviceInfo.osv = MySentManager.getOsv();
         iOSDeviceInfo.appversion = MySentManager.getAppVersion();
